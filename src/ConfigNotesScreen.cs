@@ -9,8 +9,6 @@ using System.Collections.Generic;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.State;
-using Ramco.VW.RT.Web.Controls.GBL;
-using Ramco.VW.RT.Web.Controls.VEC;
 using CompanyConfig;
 using Plf.Ramco.WebCallout.Interface;
 

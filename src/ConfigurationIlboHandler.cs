@@ -4,9 +4,7 @@ using System.Web;
 using System.Collections;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
-using Plf.Ramco.EnterpriseDataSet;
 using Ramco.VW.RT.State;
-using Ramco.VW.RT.Web.Data;
 using Plf.Ramco.WebCallout.Interface;
 using System.Collections.Generic;
 
