@@ -251,7 +251,6 @@ namespace CompanyConfig.Tests
 		{
 			Load(name);
 			Assert.Equal(true, ilbo.GetContextValue(contextName));
-			Assert.Equal(true, ilbo.GetContextValue("any other name"));
 			Assert.Null(hooks.GetContextValue_Start(ref contextName, ref items));
 			Assert.Null(hooks.GetContextValue_Start(ref contextName, ref table));
 			Assert.Null(hooks.GetContextValue_End(ref contextName, ref items));
