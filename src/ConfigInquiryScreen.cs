@@ -1330,9 +1330,8 @@ namespace CompanyConfig
 		}
 
 		/// <summary>
-		/// Records its failures under the "PreProcess1()" label and code ILBO0011, not
-		/// PreProcess2's label and code. Anything that filters messages by label or code sees these
-		/// failures as PreProcess1.
+		/// Records its failures under PreProcess2's "PreProcess2()" label and code ILBO0012, like
+		/// the other PreProcess2 hooks.
 		/// </summary>
 		public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
 		{
@@ -1343,7 +1342,7 @@ namespace CompanyConfig
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("civwcnfgcmpspdinq : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("civwcnfgcmpspdinq : PreProcess2()", "ILBO0012", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1357,7 +1356,7 @@ namespace CompanyConfig
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("civwcnfgcmpspdinq : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("civwcnfgcmpspdinq : PreProcess2()", "ILBO0012", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1447,8 +1446,8 @@ namespace CompanyConfig
 		}
 
 		/// <summary>
-		/// Records its failures under the "PreProcess1()" label and code ILBO0011, the same label
-		/// and code as PreProcess1_Start.
+		/// Records its failures under the "PreProcess3()" label and code ILBO0013, the same label
+		/// and code as PreProcess3_Start.
 		/// </summary>
 		public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
 		{
@@ -1459,7 +1458,7 @@ namespace CompanyConfig
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("civwcnfgcmpspdinq : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("civwcnfgcmpspdinq : PreProcess3()", "ILBO0013", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1473,7 +1472,7 @@ namespace CompanyConfig
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("civwcnfgcmpspdinq : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("civwcnfgcmpspdinq : PreProcess3()", "ILBO0013", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}

@@ -1682,7 +1682,7 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : PreProcess1()", "ILBO0011", excep.Message.ToString());
+				this.FillMessageObject("civwcompcnfgnotes : PreProcess2()", "ILBO0012", excep.Message.ToString());
 				throw new Exception(excep.Message.ToString(), excep);
 			}
 		}
@@ -1699,7 +1699,7 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : PreProcess1()", "ILBO0011", excep.Message.ToString());
+				this.FillMessageObject("civwcompcnfgnotes : PreProcess2()", "ILBO0012", excep.Message.ToString());
 				throw new Exception(excep.Message.ToString(), excep);
 			}
 		}
@@ -1818,7 +1818,7 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : PreProcess1()", "ILBO0011", excep.Message.ToString());
+				this.FillMessageObject("civwcompcnfgnotes : PreProcess3()", "ILBO0013", excep.Message.ToString());
 				throw new Exception(excep.Message.ToString(), excep);
 			}
 		}
@@ -1835,7 +1835,7 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : PreProcess1()", "ILBO0011", excep.Message.ToString());
+				this.FillMessageObject("civwcompcnfgnotes : PreProcess3()", "ILBO0013", excep.Message.ToString());
 				throw new Exception(excep.Message.ToString(), excep);
 			}
 		}

@@ -1141,15 +1141,15 @@ namespace CompanyConfig
 		}
 
 		/// <summary>
-		/// Reports with the PreProcess1 method text and code ILBO0011, not the PreProcess2 ones.
-		/// Messages from this hook read as PreProcess1.
+		/// Reports with the PreProcess2 method text and code ILBO0012, like the other PreProcess2
+		/// hooks.
 		/// </summary>
 		public bool PreProcess2_After_ExecuteService( ref System.Collections.Generic.Dictionary<string, object> htContextItems )
 		{
 			try{
 				return true;}
 			catch(Exception ex){
-				FillMessageObject("civwcompcnfgcfhst : PreProcess1()", "ILBO0011",ex.Message);
+				FillMessageObject("civwcompcnfgcfhst : PreProcess2()", "ILBO0012",ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1159,7 +1159,7 @@ namespace CompanyConfig
 			try{
 				return true;}
 			catch(Exception ex){
-				FillMessageObject("civwcompcnfgcfhst : PreProcess1()", "ILBO0011",ex.Message);
+				FillMessageObject("civwcompcnfgcfhst : PreProcess2()", "ILBO0012",ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1227,15 +1227,15 @@ namespace CompanyConfig
 		}
 
 		/// <summary>
-		/// Reports with the PreProcess1 method text and code ILBO0011, so its messages read as
-		/// PreProcess1.
+		/// Reports with the PreProcess3 method text and code ILBO0013, like the other PreProcess3
+		/// hooks.
 		/// </summary>
 		public bool PreProcess3_After_ExecuteService( ref System.Collections.Generic.Dictionary<string, object> htContextItems )
 		{
 			try{
 				return true;}
 			catch(Exception ex){
-				FillMessageObject("civwcompcnfgcfhst : PreProcess1()", "ILBO0011",ex.Message);
+				FillMessageObject("civwcompcnfgcfhst : PreProcess3()", "ILBO0013",ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1245,7 +1245,7 @@ namespace CompanyConfig
 			try{
 				return true;}
 			catch(Exception ex){
-				FillMessageObject("civwcompcnfgcfhst : PreProcess1()", "ILBO0011",ex.Message);
+				FillMessageObject("civwcompcnfgcfhst : PreProcess3()", "ILBO0013",ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}

@@ -1315,9 +1315,8 @@ namespace CompanyConfig
             }
         } 
         /// <summary>
-        /// This hook and its Hashtable twin record their messages under the "PreProcess1()" label
-        /// with code ILBO0011, not under PreProcess2. Search by that label when tracing failures
-        /// from this stage.
+        /// This hook and its Hashtable twin record their messages under the "PreProcess2()" label
+        /// with code ILBO0012, like the other PreProcess2 hooks.
         /// </summary>
         public bool PreProcess2_After_ExecuteService(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
@@ -1327,7 +1326,7 @@ namespace CompanyConfig
             }
             catch (Exception exx)
             {
-                FillMessageObject("civwcompcnfgspinq : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("civwcompcnfgspinq : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         } 
@@ -1339,7 +1338,7 @@ namespace CompanyConfig
             }
             catch (Exception exx)
             {
-                FillMessageObject("civwcompcnfgspinq : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("civwcompcnfgspinq : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         } 
@@ -1418,8 +1417,8 @@ namespace CompanyConfig
             }
         } 
         /// <summary>
-        /// Records messages under the "PreProcess1()" label with code ILBO0011, the same as
-        /// PreProcess2_After_ExecuteService.
+        /// Records messages under the "PreProcess3()" label with code ILBO0013, like the other
+        /// PreProcess3 hooks.
         /// </summary>
         public bool PreProcess3_After_ExecuteService(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
@@ -1429,7 +1428,7 @@ namespace CompanyConfig
             }
             catch (Exception exx)
             {
-                FillMessageObject("civwcompcnfgspinq : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("civwcompcnfgspinq : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         } 
@@ -1441,7 +1440,7 @@ namespace CompanyConfig
             }
             catch (Exception exx)
             {
-                FillMessageObject("civwcompcnfgspinq : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("civwcompcnfgspinq : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         } 

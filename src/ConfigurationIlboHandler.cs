@@ -1447,8 +1447,7 @@ namespace CompanyConfig
 
 	        public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
 	        {
-	            // This hook reports its errors under the PreProcess1 label and code ILBO0011, not
-	            // PreProcess2's ILBO0012.
+	            // This hook reports its errors under the PreProcess2 label and code ILBO0012.
 	            try
 	            {
 
@@ -1456,7 +1455,7 @@ namespace CompanyConfig
 	            }
 	            catch (Exception ex)
 	            {
-	                FillMessageObject("civwcmpcnfgmoddet : PreProcess1()", "ILBO0011", ex.Message);
+	                FillMessageObject("civwcmpcnfgmoddet : PreProcess2()", "ILBO0012", ex.Message);
 	                throw new Exception(ex.Message, ex);
 	 
 	            }
@@ -1471,7 +1470,7 @@ namespace CompanyConfig
 	            }
 	            catch (Exception ex)
 	            {
-	                FillMessageObject("civwcmpcnfgmoddet : PreProcess1()", "ILBO0011", ex.Message);
+	                FillMessageObject("civwcmpcnfgmoddet : PreProcess2()", "ILBO0012", ex.Message);
 	                throw new Exception(ex.Message, ex);
 	 
 	            }
@@ -1573,8 +1572,7 @@ namespace CompanyConfig
 
 	        public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
 	        {
-	            // This hook reports its errors under the PreProcess1 label and code ILBO0011, not
-	            // PreProcess3's ILBO0013.
+	            // This hook reports its errors under the PreProcess3 label and code ILBO0013.
 	            try
 	            {
 
@@ -1582,7 +1580,7 @@ namespace CompanyConfig
 	            }
 	            catch (Exception ex)
 	            {
-	                FillMessageObject("civwcmpcnfgmoddet : PreProcess1()", "ILBO0011", ex.Message);
+	                FillMessageObject("civwcmpcnfgmoddet : PreProcess3()", "ILBO0013", ex.Message);
 	                throw new Exception(ex.Message, ex);
 	 
 	            }
@@ -1597,7 +1595,7 @@ namespace CompanyConfig
 	            }
 	            catch (Exception ex)
 	            {
-	                FillMessageObject("civwcmpcnfgmoddet : PreProcess1()", "ILBO0011", ex.Message);
+	                FillMessageObject("civwcmpcnfgmoddet : PreProcess3()", "ILBO0013", ex.Message);
 	                throw new Exception(ex.Message, ex);
 	 
 	            }

@@ -1394,8 +1394,7 @@ namespace CompanyConfig
 		}
 		
 		/// <summary>
-		/// This hook logs code ILBO0011 with the label "PreProcess1()", not PreProcess2's own
-		/// ILBO0012. A logged message from this hook therefore reads as a PreProcess1 error.
+		/// This hook logs PreProcess2's own code ILBO0012 with the label "PreProcess2()".
 		/// </summary>
 		public bool PreProcess2_After_ExecuteService(ref Dictionary<String, Object> htContextItems)
 		{
@@ -1405,7 +1404,7 @@ namespace CompanyConfig
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("ScreenConfigIlbo : PreProcess1()", "ILBO0011", e.Message);
+				FillMessageObject("ScreenConfigIlbo : PreProcess2()", "ILBO0012", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1418,7 +1417,7 @@ namespace CompanyConfig
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("ScreenConfigIlbo : PreProcess1()", "ILBO0011", e.Message);
+				FillMessageObject("ScreenConfigIlbo : PreProcess2()", "ILBO0012", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1502,7 +1501,7 @@ namespace CompanyConfig
 		}
 		
 		/// <summary>
-		/// Logs code ILBO0011 with the label "PreProcess1()", not PreProcess3's code ILBO0013.
+		/// Logs PreProcess3's code ILBO0013 with the label "PreProcess3()".
 		/// </summary>
 		public bool PreProcess3_After_ExecuteService(ref Dictionary<String, Object> htContextItems)
 		{
@@ -1512,7 +1511,7 @@ namespace CompanyConfig
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("ScreenConfigIlbo : PreProcess1()", "ILBO0011", e.Message);
+				FillMessageObject("ScreenConfigIlbo : PreProcess3()", "ILBO0013", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1525,7 +1524,7 @@ namespace CompanyConfig
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("ScreenConfigIlbo : PreProcess1()", "ILBO0011", e.Message);
+				FillMessageObject("ScreenConfigIlbo : PreProcess3()", "ILBO0013", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
