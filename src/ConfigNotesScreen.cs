@@ -28,8 +28,7 @@ namespace CompanyConfig
 		{
 			try
 			{
-				IControl GetControl = null;
-				return GetControl;
+				return null;
 			}
 			catch (Exception excep)
 			{
@@ -46,8 +45,7 @@ namespace CompanyConfig
 			try
 			{
 				// Empty string is the default value returned for any data item.
-				string GetDataItem = "";
-				return GetDataItem;
+				return "";
 			}
 			catch (Exception excep)
 			{
@@ -83,8 +81,7 @@ namespace CompanyConfig
 		{
 			try
 			{
-				IGlobalVariable GetVariable = null;
-				return GetVariable;
+				return null;
 			}
 			catch (Exception excep)
 			{
@@ -115,8 +112,7 @@ namespace CompanyConfig
 			{
 				// One instance is reported for every link and data item, whatever names are
 				// passed.
-				long GetDataItemInstances = 1;
-				return GetDataItemInstances;
+				return 1;
 			}
 			catch (Exception excep)
 			{
@@ -201,8 +197,7 @@ namespace CompanyConfig
 		{
 			try
 			{
-				string GetDisplayURL = "";
-				return GetDisplayURL;
+				return "";
 			}
 			catch (Exception exp)
 			{
@@ -721,8 +716,7 @@ namespace CompanyConfig
 		{
 			try
 			{
-				IControl GetControl = null;
-				return GetControl;
+				return null;
 			}
 			catch (Exception excep)
 			{
@@ -739,8 +733,7 @@ namespace CompanyConfig
 		{
 			try
 			{
-				IControl GetControl = null;
-				return GetControl;
+				return null;
 			}
 			catch (Exception excep)
 			{
@@ -757,8 +750,7 @@ namespace CompanyConfig
 		{
 			try
 			{
-				IControl GetControl = null;
-				return GetControl;
+				return null;
 			}
 			catch (Exception excep)
 			{
@@ -775,8 +767,7 @@ namespace CompanyConfig
 		{
 			try
 			{
-				IControl GetControl = null;
-				return GetControl;
+				return null;
 			}
 			catch (Exception excep)
 			{
@@ -793,8 +784,7 @@ namespace CompanyConfig
 		{
 			try
 			{
-				IControl GetControl = null;
-				return GetControl;
+				return null;
 			}
 			catch (Exception excep)
 			{
@@ -811,8 +801,7 @@ namespace CompanyConfig
 		{
 			try
 			{
-				IControl GetControl = null;
-				return GetControl;
+				return null;
 			}
 			catch (Exception excep)
 			{
@@ -833,8 +822,7 @@ namespace CompanyConfig
 		{
 			try
 			{
-				string GetDataItem = "";
-				return GetDataItem;
+				return "";
 			}
 			catch (Exception excep)
 			{
@@ -851,8 +839,7 @@ namespace CompanyConfig
 		{
 			try
 			{
-				string GetDataItem = "";
-				return GetDataItem;
+				return "";
 			}
 			catch (Exception excep)
 			{
@@ -869,8 +856,7 @@ namespace CompanyConfig
 		{
 			try
 			{
-				string GetDataItem = "";
-				return GetDataItem;
+				return "";
 			}
 			catch (Exception excep)
 			{
@@ -887,8 +873,7 @@ namespace CompanyConfig
 		{
 			try
 			{
-				string GetDataItem = "";
-				return GetDataItem;
+				return "";
 			}
 			catch (Exception excep)
 			{
@@ -905,8 +890,7 @@ namespace CompanyConfig
 		{
 			try
 			{
-				string GetDataItem = "";
-				return GetDataItem;
+				return "";
 			}
 			catch (Exception excep)
 			{
@@ -923,8 +907,7 @@ namespace CompanyConfig
 		{
 			try
 			{
-				string GetDataItem = "";
-				return GetDataItem;
+				return "";
 			}
 			catch (Exception excep)
 			{
@@ -944,8 +927,7 @@ namespace CompanyConfig
 		{
 			try
 			{
-				long GetDataItemInstances = 1;
-				return GetDataItemInstances;
+				return 1;
 			}
 			catch (Exception excep)
 			{
@@ -962,8 +944,7 @@ namespace CompanyConfig
 		{
 			try
 			{
-				long GetDataItemInstances = 1;
-				return GetDataItemInstances;
+				return 1;
 			}
 			catch (Exception excep)
 			{
@@ -980,8 +961,7 @@ namespace CompanyConfig
 		{
 			try
 			{
-				long GetDataItemInstances = 1;
-				return GetDataItemInstances;
+				return 1;
 			}
 			catch (Exception excep)
 			{
@@ -998,8 +978,7 @@ namespace CompanyConfig
 		{
 			try
 			{
-				long GetDataItemInstances = 1;
-				return GetDataItemInstances;
+				return 1;
 			}
 			catch (Exception excep)
 			{
@@ -1016,8 +995,7 @@ namespace CompanyConfig
 		{
 			try
 			{
-				long GetDataItemInstances = 1;
-				return GetDataItemInstances;
+				return 1;
 			}
 			catch (Exception excep)
 			{
@@ -1034,8 +1012,7 @@ namespace CompanyConfig
 		{
 			try
 			{
-				long GetDataItemInstances = 1;
-				return GetDataItemInstances;
+				return 1;
 			}
 			catch (Exception excep)
 			{
@@ -1148,9 +1125,7 @@ namespace CompanyConfig
 		{
 			try
 			{
-				IGlobalVariable GetVariable = null;
-
-				return GetVariable;
+				return null;
 			}
 			catch (Exception excep)
 			{
@@ -1167,9 +1142,7 @@ namespace CompanyConfig
 		{
 			try
 			{
-				IGlobalVariable GetVariable = null;
-
-				return GetVariable;
+				return null;
 			}
 			catch (Exception excep)
 			{
@@ -1919,8 +1892,7 @@ namespace CompanyConfig
 		{
 			try
 			{
-				object GetContextValue = null;
-				return GetContextValue;
+				return null;
 			}
 			catch (Exception excep)
 			{
@@ -1937,8 +1909,7 @@ namespace CompanyConfig
 		{
 			try
 			{
-				object GetContextValue = null;
-				return GetContextValue;
+				return null;
 			}
 			catch (Exception excep)
 			{
@@ -1955,8 +1926,7 @@ namespace CompanyConfig
 		{
 			try
 			{
-				object GetContextValue = null;
-				return GetContextValue;
+				return null;
 			}
 			catch (Exception excep)
 			{
@@ -1973,8 +1943,7 @@ namespace CompanyConfig
 		{
 			try
 			{
-				object GetContextValue = null;
-				return GetContextValue;
+				return null;
 			}
 			catch (Exception excep)
 			{
@@ -1991,8 +1960,7 @@ namespace CompanyConfig
 		{
 			try
 			{
-				object GetContextValue = null;
-				return GetContextValue;
+				return null;
 			}
 			catch (Exception excep)
 			{
@@ -2009,8 +1977,7 @@ namespace CompanyConfig
 		{
 			try
 			{
-				object GetContextValue = null;
-				return GetContextValue;
+				return null;
 			}
 			catch (Exception excep)
 			{
@@ -2271,8 +2238,7 @@ namespace CompanyConfig
 		{
 			try
 			{
-				string GetDisplayURL = "";
-				return GetDisplayURL;
+				return "";
 			}
 			catch (Exception exp)
 			{
@@ -2289,8 +2255,7 @@ namespace CompanyConfig
 		{
 			try
 			{
-				string GetDisplayURL = "";
-				return GetDisplayURL;
+				return "";
 			}
 			catch (Exception exp)
 			{
@@ -2307,8 +2272,7 @@ namespace CompanyConfig
 		{
 			try
 			{
-				string GetDisplayURL = "";
-				return GetDisplayURL;
+				return "";
 			}
 			catch (Exception exp)
 			{

@@ -32,8 +32,7 @@ namespace CompanyConfig
         {
             try
             {
-               IControl ICtrl = null;
-                return ICtrl;         
+                return null;
             }
             catch (Exception exx)
             {
@@ -49,8 +48,7 @@ namespace CompanyConfig
         {
             try
             {
-                string strPSMValue="";
-                 return strPSMValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -88,9 +86,7 @@ namespace CompanyConfig
         {
             try
             {
-                IGlobalVariable gVar = null;;
-
-                 return gVar;
+                return null;
             }
             catch (Exception exx)
             {
@@ -250,8 +246,7 @@ namespace CompanyConfig
         {
             try
             {
-                bool bResult=true; 
-                return bResult;
+                return true;
             }
             catch (Exception exx)
             {
@@ -601,8 +596,7 @@ namespace CompanyConfig
         {
             try
             {
-               IControl ICtrl = null;
-                return ICtrl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -614,8 +608,7 @@ namespace CompanyConfig
         {
             try
             {
-               IControl ICtrl = null;
-                return ICtrl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -627,8 +620,7 @@ namespace CompanyConfig
         {
             try
             {
-               IControl ICtrl = null;
-                return ICtrl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -640,8 +632,7 @@ namespace CompanyConfig
         {
             try
             {
-               IControl ICtrl = null;
-                return ICtrl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -657,8 +648,7 @@ namespace CompanyConfig
         {
             try
             {
-               IControl ICtrl = null;
-                return ICtrl;
+                return null;
             }
             catch (Exception exx1)
             {
@@ -670,8 +660,7 @@ namespace CompanyConfig
         {
             try
             {
-               IControl ICtrl = null;
-                return ICtrl;
+                return null;
             }
             catch (Exception exx1)
             {
@@ -688,8 +677,7 @@ namespace CompanyConfig
         {
             try
             {
-                string strValue="";
-                return strValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -701,8 +689,7 @@ namespace CompanyConfig
         {
             try
             {
-                string strValue="";
-                return strValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -714,8 +701,7 @@ namespace CompanyConfig
         {
             try
             {
-                string strValue="";
-                return strValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -727,8 +713,7 @@ namespace CompanyConfig
         {
             try
             {
-                string strValue="";
-                return strValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -740,8 +725,7 @@ namespace CompanyConfig
         {
             try
             {
-                string strValue="";
-                return strValue;
+                return "";
             }
             catch (Exception exx1)
             {
@@ -753,8 +737,7 @@ namespace CompanyConfig
         {
             try
             {
-                string strValue="";
-                return strValue;
+                return "";
             }
             catch (Exception exx1)
             {
@@ -771,8 +754,7 @@ namespace CompanyConfig
         {
             try
             {
-               long nDINos=1;
-                return nDINos;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -784,8 +766,7 @@ namespace CompanyConfig
         {
             try
             {
-               long nDINos=1;
-                return nDINos;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -797,8 +778,7 @@ namespace CompanyConfig
         {
             try
             {
-               long nDINos=1;
-                return nDINos;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -810,8 +790,7 @@ namespace CompanyConfig
         {
             try
             {
-               long nDINos=1;
-                return nDINos;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -823,8 +802,7 @@ namespace CompanyConfig
         {
             try
             {
-               long nDINos=1;
-                return nDINos;
+                return 1;
             }
             catch (Exception exx1)
             {
@@ -836,8 +814,7 @@ namespace CompanyConfig
         {
             try
             {
-               long nDINos=1;
-                return nDINos;
+                return 1;
             }
             catch (Exception exx1)
             {
@@ -923,8 +900,7 @@ namespace CompanyConfig
         {
             try
             {
-                IGlobalVariable gVar = null;
-                return gVar;
+                return null;
             }
             catch (Exception exx)
             {
@@ -936,8 +912,7 @@ namespace CompanyConfig
         {
             try
             {
-                IGlobalVariable gVar = null;
-                return gVar;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1501,8 +1476,7 @@ namespace CompanyConfig
         {
             try
             {
-                object obj = null;
-                return obj;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1514,8 +1488,7 @@ namespace CompanyConfig
         {
             try
             {
-                object obj = null;
-                return obj;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1527,8 +1500,7 @@ namespace CompanyConfig
         {
             try
             {
-                object obj = null;
-                return obj;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1540,8 +1512,7 @@ namespace CompanyConfig
         {
             try
             {
-                object obj = null;
-                return obj;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1553,8 +1524,7 @@ namespace CompanyConfig
         {
             try
             {
-                object obj = null;
-                return obj;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1566,8 +1536,7 @@ namespace CompanyConfig
         {
             try
             {
-                object obj = null;
-                return obj;
+                return null;
             }
             catch (Exception exx)
             {
