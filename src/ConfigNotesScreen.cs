@@ -34,10 +34,10 @@ namespace CompanyConfig
 			{
 				// The first argument names the hook and its inputs; it is the text stored with the
 				// session message.
-				this.FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", excep.Message.ToString());
+				this.FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", excep.Message);
 				// The rethrow wraps the original as the inner exception but always raises a plain
 				// Exception. Callers that catch a specific exception type will not match it here.
-				throw new Exception(excep.Message.ToString(), excep);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 		public string GetDataItem(string sLinkID, string sDataItemName, long nInstance)
@@ -49,8 +49,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 		public void SetDataItem(string sLinkID, string sDataItemName, long nInstance, string sValue)
@@ -60,8 +60,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 		public void UpdateScreenData(string sTabName, XmlNode nodeScreenInfo)
@@ -73,8 +73,8 @@ namespace CompanyConfig
 			{
 				// OuterXml copies the whole screen node into the message text, so a large node
 				// gives a long message.
-				this.FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exp.Message.ToString());
-				throw new Exception(exp.Message.ToString(), exp);
+				this.FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exp.Message);
+				throw new Exception(exp.Message, exp);
 			}
 		}
 		public IGlobalVariable GetVariable(string sVariable)
@@ -85,8 +85,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 		/// <summary>
@@ -102,8 +102,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 		public long GetDataItemInstances(string sLinkID, string sDataItemName)
@@ -116,8 +116,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 		/// <summary>
@@ -131,8 +131,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 		public bool PreProcess2()
@@ -143,8 +143,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 		public bool PreProcess3()
@@ -155,8 +155,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 		public void ResetControls()
@@ -166,8 +166,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 		public void GetScreenData(string sTabName, XmlNode nodeScreenInfo)
@@ -177,8 +177,8 @@ namespace CompanyConfig
 			}
 			catch (Exception exp)
 			{
-				this.FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exp.Message.ToString());
-				throw new Exception(exp.Message.ToString(), exp);
+				this.FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exp.Message);
+				throw new Exception(exp.Message, exp);
 			}
 		}
 		
@@ -189,8 +189,8 @@ namespace CompanyConfig
 			}
 			catch (Exception exp)
 			{
-				this.FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exp.Message.ToString());
-				throw new Exception(exp.Message.ToString(), exp);
+				this.FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exp.Message);
+				throw new Exception(exp.Message, exp);
 			}
 		}
 		public string GetDisplayURL(string sTabName)
@@ -201,8 +201,8 @@ namespace CompanyConfig
 			}
 			catch (Exception exp)
 			{
-				this.FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exp.Message.ToString());
-				throw new Exception(exp.Message.ToString(), exp);
+				this.FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exp.Message);
+				throw new Exception(exp.Message, exp);
 			}
 		}
 		public void SetContextValue(string sContextName, object sContextValue)
@@ -214,8 +214,8 @@ namespace CompanyConfig
 			{
 				// Concatenating a null object into the string gives empty text here, so a null
 				// value does not stop the message from being built.
-				this.FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 		/// <summary>
@@ -230,8 +230,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 		#region Constructor_Start
@@ -248,7 +248,7 @@ namespace CompanyConfig
 			}
 			catch (Exception exp)
 			{
-				throw new Exception(exp.Message.ToString(), exp);
+				throw new Exception(exp.Message, exp);
 			}
 		}
 
@@ -267,7 +267,7 @@ namespace CompanyConfig
 			}
 			catch (Exception exp)
 			{
-				throw new Exception(exp.Message.ToString(), exp);
+				throw new Exception(exp.Message, exp);
 			}
 		}
 
@@ -284,7 +284,7 @@ namespace CompanyConfig
 			}
 			catch (Exception exp)
 			{
-				throw new Exception(exp.Message.ToString(), exp);
+				throw new Exception(exp.Message, exp);
 			}
 		}
 
@@ -301,7 +301,7 @@ namespace CompanyConfig
 			}
 			catch (Exception exp)
 			{
-				throw new Exception(exp.Message.ToString(), exp);
+				throw new Exception(exp.Message, exp);
 			}
 		}
 
@@ -318,7 +318,7 @@ namespace CompanyConfig
 			}
 			catch (Exception exp)
 			{
-				throw new Exception(exp.Message.ToString(), exp);
+				throw new Exception(exp.Message, exp);
 			}
 		}
 
@@ -335,7 +335,7 @@ namespace CompanyConfig
 			}
 			catch (Exception exp)
 			{
-				throw new Exception(exp.Message.ToString(), exp);
+				throw new Exception(exp.Message, exp);
 			}
 		}
 
@@ -352,7 +352,7 @@ namespace CompanyConfig
 			}
 			catch (Exception exp)
 			{
-				throw new Exception(exp.Message.ToString(), exp);
+				throw new Exception(exp.Message, exp);
 			}
 		}
 
@@ -369,7 +369,7 @@ namespace CompanyConfig
 			}
 			catch (Exception exp)
 			{
-				throw new Exception(exp.Message.ToString(), exp);
+				throw new Exception(exp.Message, exp);
 			}
 		}
 
@@ -388,8 +388,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : InitializeControls()", "ILBO0001", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : InitializeControls()", "ILBO0001", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -404,8 +404,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : InitializeControls()", "ILBO0001", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : InitializeControls()", "ILBO0001", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -420,8 +420,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : InitializeControls()", "ILBO0001", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : InitializeControls()", "ILBO0001", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -436,8 +436,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : InitializeControls()", "ILBO0001", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : InitializeControls()", "ILBO0001", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -456,8 +456,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : InitializeControls()", "ILBO0001", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : InitializeControls()", "ILBO0001", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -472,8 +472,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : InitializeControls()", "ILBO0001", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : InitializeControls()", "ILBO0001", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -488,8 +488,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : ResetControls()", "ILBO0002", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : ResetControls()", "ILBO0002", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -504,8 +504,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : ResetControls()", "ILBO0002", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : ResetControls()", "ILBO0002", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -520,8 +520,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : ResetControls()", "ILBO0002", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : ResetControls()", "ILBO0002", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -536,8 +536,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : ResetControls()", "ILBO0002", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : ResetControls()", "ILBO0002", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -552,8 +552,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : ResetControls()", "ILBO0002", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : ResetControls()", "ILBO0002", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -568,8 +568,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : ResetControls()", "ILBO0002", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : ResetControls()", "ILBO0002", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -584,8 +584,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : AddViewInfo()", "ILBO0003", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : AddViewInfo()", "ILBO0003", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -600,8 +600,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : AddViewInfo()", "ILBO0003", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : AddViewInfo()", "ILBO0003", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -620,8 +620,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : AddViewInfo()", "ILBO0003", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : AddViewInfo()", "ILBO0003", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -636,8 +636,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : AddViewInfo()", "ILBO0003", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : AddViewInfo()", "ILBO0003", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -652,8 +652,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : AddViewInfo()", "ILBO0003", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : AddViewInfo()", "ILBO0003", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -668,8 +668,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : AddViewInfo()", "ILBO0003", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : AddViewInfo()", "ILBO0003", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -684,8 +684,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : AddViewInfo()", "ILBO0003", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : AddViewInfo()", "ILBO0003", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -700,8 +700,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : AddViewInfo()", "ILBO0003", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : AddViewInfo()", "ILBO0003", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -720,8 +720,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -737,8 +737,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -754,8 +754,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -771,8 +771,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -788,8 +788,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -805,8 +805,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -826,8 +826,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -843,8 +843,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -860,8 +860,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -877,8 +877,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -894,8 +894,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -911,8 +911,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -931,8 +931,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -948,8 +948,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -965,8 +965,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -982,8 +982,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -999,8 +999,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -1016,8 +1016,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -1032,8 +1032,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -1048,8 +1048,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -1064,8 +1064,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -1080,8 +1080,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -1096,8 +1096,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -1112,8 +1112,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -1129,8 +1129,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -1146,8 +1146,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -1168,7 +1168,7 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", excep.Message.ToString());
+				this.FillMessageObject("civwcompcnfgnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", excep.Message);
 				// Returning false, not throwing, turns an error in this hook into a result value
 				// the caller has to check.
 				return false;
@@ -1188,7 +1188,7 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", excep.Message.ToString());
+				this.FillMessageObject("civwcompcnfgnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", excep.Message);
 				return false;
 			}
 		}
@@ -1206,7 +1206,7 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", excep.Message.ToString());
+				this.FillMessageObject("civwcompcnfgnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", excep.Message);
 				return false;
 			}
 		}
@@ -1224,7 +1224,7 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", excep.Message.ToString());
+				this.FillMessageObject("civwcompcnfgnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", excep.Message);
 				return false;
 			}
 		}
@@ -1243,7 +1243,7 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", excep.Message.ToString());
+				this.FillMessageObject("civwcompcnfgnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", excep.Message);
 				return false;
 			}
 		}
@@ -1261,7 +1261,7 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", excep.Message.ToString());
+				this.FillMessageObject("civwcompcnfgnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", excep.Message);
 				return false;
 			}
 		}
@@ -1284,7 +1284,7 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", excep.Message.ToString());
+				this.FillMessageObject("civwcompcnfgnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", excep.Message);
 				return false;
 			}
 		}
@@ -1302,7 +1302,7 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", excep.Message.ToString());
+				this.FillMessageObject("civwcompcnfgnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", excep.Message);
 				return false;
 			}
 		}
@@ -1320,7 +1320,7 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", excep.Message.ToString());
+				this.FillMessageObject("civwcompcnfgnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", excep.Message);
 				return false;
 			}
 		}
@@ -1338,7 +1338,7 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", excep.Message.ToString());
+				this.FillMessageObject("civwcompcnfgnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", excep.Message);
 				return false;
 			}
 		}
@@ -1356,7 +1356,7 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", excep.Message.ToString());
+				this.FillMessageObject("civwcompcnfgnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", excep.Message);
 				return false;
 			}
 		}
@@ -1374,7 +1374,7 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", excep.Message.ToString());
+				this.FillMessageObject("civwcompcnfgnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", excep.Message);
 				return false;
 			}
 		}
@@ -1390,8 +1390,8 @@ namespace CompanyConfig
 			}
 			catch (Exception exp)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exp.Message.ToString());
-				throw new Exception(exp.Message.ToString(), exp);
+				this.FillMessageObject("civwcompcnfgnotes : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exp.Message);
+				throw new Exception(exp.Message, exp);
 			}
 		}
 
@@ -1406,8 +1406,8 @@ namespace CompanyConfig
 			}
 			catch (Exception exp)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exp.Message.ToString());
-				throw new Exception(exp.Message.ToString(), exp);
+				this.FillMessageObject("civwcompcnfgnotes : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exp.Message);
+				throw new Exception(exp.Message, exp);
 			}
 		}
 
@@ -1422,8 +1422,8 @@ namespace CompanyConfig
 			}
 			catch (Exception exp)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exp.Message.ToString());
-				throw new Exception(exp.Message.ToString(), exp);
+				this.FillMessageObject("civwcompcnfgnotes : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exp.Message);
+				throw new Exception(exp.Message, exp);
 			}
 		}
 
@@ -1438,8 +1438,8 @@ namespace CompanyConfig
 			}
 			catch (Exception exp)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exp.Message.ToString());
-				throw new Exception(exp.Message.ToString(), exp);
+				this.FillMessageObject("civwcompcnfgnotes : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exp.Message);
+				throw new Exception(exp.Message, exp);
 			}
 		}
 
@@ -1454,8 +1454,8 @@ namespace CompanyConfig
 			}
 			catch (Exception exp)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exp.Message.ToString());
-				throw new Exception(exp.Message.ToString(), exp);
+				this.FillMessageObject("civwcompcnfgnotes : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exp.Message);
+				throw new Exception(exp.Message, exp);
 			}
 		}
 
@@ -1470,8 +1470,8 @@ namespace CompanyConfig
 			}
 			catch (Exception exp)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exp.Message.ToString());
-				throw new Exception(exp.Message.ToString(), exp);
+				this.FillMessageObject("civwcompcnfgnotes : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exp.Message);
+				throw new Exception(exp.Message, exp);
 			}
 		}
 
@@ -1486,8 +1486,8 @@ namespace CompanyConfig
 			}
 			catch (Exception exp)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exp.Message.ToString());
-				throw new Exception(exp.Message.ToString(), exp);
+				this.FillMessageObject("civwcompcnfgnotes : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exp.Message);
+				throw new Exception(exp.Message, exp);
 			}
 		}
 
@@ -1502,8 +1502,8 @@ namespace CompanyConfig
 			}
 			catch (Exception exp)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exp.Message.ToString());
-				throw new Exception(exp.Message.ToString(), exp);
+				this.FillMessageObject("civwcompcnfgnotes : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exp.Message);
+				throw new Exception(exp.Message, exp);
 			}
 		}
 
@@ -1519,8 +1519,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : PreProcess1()", "ILBO0011", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : PreProcess1()", "ILBO0011", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -1536,8 +1536,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : PreProcess1()", "ILBO0011", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : PreProcess1()", "ILBO0011", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -1553,8 +1553,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : PreProcess1()", "ILBO0011", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : PreProcess1()", "ILBO0011", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -1570,8 +1570,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : PreProcess1()", "ILBO0011", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : PreProcess1()", "ILBO0011", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -1587,8 +1587,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : PreProcess1()", "ILBO0011", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : PreProcess1()", "ILBO0011", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -1604,8 +1604,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : PreProcess1()", "ILBO0011", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : PreProcess1()", "ILBO0011", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -1621,8 +1621,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : PreProcess2()", "ILBO0012", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : PreProcess2()", "ILBO0012", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -1638,8 +1638,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : PreProcess2()", "ILBO0012", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : PreProcess2()", "ILBO0012", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -1655,8 +1655,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : PreProcess2()", "ILBO0012", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : PreProcess2()", "ILBO0012", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -1672,8 +1672,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : PreProcess2()", "ILBO0012", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : PreProcess2()", "ILBO0012", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -1689,8 +1689,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : PreProcess2()", "ILBO0012", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : PreProcess2()", "ILBO0012", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -1706,8 +1706,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : PreProcess2()", "ILBO0012", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : PreProcess2()", "ILBO0012", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -1723,8 +1723,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : PreProcess2()", "ILBO0012", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : PreProcess2()", "ILBO0012", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -1740,8 +1740,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : PreProcess2()", "ILBO0012", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : PreProcess2()", "ILBO0012", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -1757,8 +1757,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : PreProcess3()", "ILBO0013", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : PreProcess3()", "ILBO0013", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -1774,8 +1774,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : PreProcess3()", "ILBO0013", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : PreProcess3()", "ILBO0013", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -1791,8 +1791,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : PreProcess3()", "ILBO0013", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : PreProcess3()", "ILBO0013", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -1808,8 +1808,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : PreProcess3()", "ILBO0013", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : PreProcess3()", "ILBO0013", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -1825,8 +1825,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : PreProcess3()", "ILBO0013", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : PreProcess3()", "ILBO0013", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -1842,8 +1842,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : PreProcess3()", "ILBO0013", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : PreProcess3()", "ILBO0013", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -1859,8 +1859,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : PreProcess3()", "ILBO0013", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : PreProcess3()", "ILBO0013", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -1876,8 +1876,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : PreProcess3()", "ILBO0013", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : PreProcess3()", "ILBO0013", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -1896,8 +1896,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -1913,8 +1913,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -1930,8 +1930,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -1947,8 +1947,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -1964,8 +1964,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -1981,8 +1981,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -1997,8 +1997,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -2013,8 +2013,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -2029,8 +2029,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -2045,8 +2045,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -2061,8 +2061,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -2077,8 +2077,8 @@ namespace CompanyConfig
 			}
 			catch (Exception excep)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", excep.Message.ToString());
-				throw new Exception(excep.Message.ToString(), excep);
+				this.FillMessageObject("civwcompcnfgnotes : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", excep.Message);
+				throw new Exception(excep.Message, excep);
 			}
 		}
 
@@ -2093,8 +2093,8 @@ namespace CompanyConfig
 			}
 			catch (Exception exp)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exp.Message.ToString());
-				throw new Exception(exp.Message.ToString(), exp);
+				this.FillMessageObject("civwcompcnfgnotes : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exp.Message);
+				throw new Exception(exp.Message, exp);
 			}
 		}
 
@@ -2109,8 +2109,8 @@ namespace CompanyConfig
 			}
 			catch (Exception exp)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exp.Message.ToString());
-				throw new Exception(exp.Message.ToString(), exp);
+				this.FillMessageObject("civwcompcnfgnotes : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exp.Message);
+				throw new Exception(exp.Message, exp);
 			}
 		}
 
@@ -2125,8 +2125,8 @@ namespace CompanyConfig
 			}
 			catch (Exception exp)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exp.Message.ToString());
-				throw new Exception(exp.Message.ToString(), exp);
+				this.FillMessageObject("civwcompcnfgnotes : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exp.Message);
+				throw new Exception(exp.Message, exp);
 			}
 		}
 
@@ -2141,8 +2141,8 @@ namespace CompanyConfig
 			}
 			catch (Exception exp)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exp.Message.ToString());
-				throw new Exception(exp.Message.ToString(), exp);
+				this.FillMessageObject("civwcompcnfgnotes : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exp.Message);
+				throw new Exception(exp.Message, exp);
 			}
 		}
 
@@ -2157,8 +2157,8 @@ namespace CompanyConfig
 			}
 			catch (Exception exp)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exp.Message.ToString());
-				throw new Exception(exp.Message.ToString(), exp);
+				this.FillMessageObject("civwcompcnfgnotes : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exp.Message);
+				throw new Exception(exp.Message, exp);
 			}
 		}
 
@@ -2173,8 +2173,8 @@ namespace CompanyConfig
 			}
 			catch (Exception exp)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exp.Message.ToString());
-				throw new Exception(exp.Message.ToString(), exp);
+				this.FillMessageObject("civwcompcnfgnotes : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exp.Message);
+				throw new Exception(exp.Message, exp);
 			}
 		}
 
@@ -2193,8 +2193,8 @@ namespace CompanyConfig
 			}
 			catch (Exception exp)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exp.Message.ToString());
-				throw new Exception(exp.Message.ToString(), exp);
+				this.FillMessageObject("civwcompcnfgnotes : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exp.Message);
+				throw new Exception(exp.Message, exp);
 			}
 		}
 
@@ -2209,8 +2209,8 @@ namespace CompanyConfig
 			}
 			catch (Exception exp)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exp.Message.ToString());
-				throw new Exception(exp.Message.ToString(), exp);
+				this.FillMessageObject("civwcompcnfgnotes : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exp.Message);
+				throw new Exception(exp.Message, exp);
 			}
 		}
 
@@ -2225,8 +2225,8 @@ namespace CompanyConfig
 			}
 			catch (Exception exp)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exp.Message.ToString());
-				throw new Exception(exp.Message.ToString(), exp);
+				this.FillMessageObject("civwcompcnfgnotes : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exp.Message);
+				throw new Exception(exp.Message, exp);
 			}
 		}
 
@@ -2242,8 +2242,8 @@ namespace CompanyConfig
 			}
 			catch (Exception exp)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exp.Message.ToString());
-				throw new Exception(exp.Message.ToString(), exp);
+				this.FillMessageObject("civwcompcnfgnotes : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exp.Message);
+				throw new Exception(exp.Message, exp);
 			}
 		}
 
@@ -2259,8 +2259,8 @@ namespace CompanyConfig
 			}
 			catch (Exception exp)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exp.Message.ToString());
-				throw new Exception(exp.Message.ToString(), exp);
+				this.FillMessageObject("civwcompcnfgnotes : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exp.Message);
+				throw new Exception(exp.Message, exp);
 			}
 		}
 
@@ -2276,8 +2276,8 @@ namespace CompanyConfig
 			}
 			catch (Exception exp)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exp.Message.ToString());
-				throw new Exception(exp.Message.ToString(), exp);
+				this.FillMessageObject("civwcompcnfgnotes : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exp.Message);
+				throw new Exception(exp.Message, exp);
 			}
 		}
 
@@ -2296,8 +2296,8 @@ namespace CompanyConfig
 			}
 			catch (Exception exp)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exp.Message.ToString());
-				throw new Exception(exp.Message.ToString(), exp);
+				this.FillMessageObject("civwcompcnfgnotes : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exp.Message);
+				throw new Exception(exp.Message, exp);
 			}
 		}
 
@@ -2313,8 +2313,8 @@ namespace CompanyConfig
 			}
 			catch (Exception exp)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exp.Message.ToString());
-				throw new Exception(exp.Message.ToString(), exp);
+				this.FillMessageObject("civwcompcnfgnotes : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exp.Message);
+				throw new Exception(exp.Message, exp);
 			}
 		}
 
@@ -2330,8 +2330,8 @@ namespace CompanyConfig
 			}
 			catch (Exception exp)
 			{
-				this.FillMessageObject("civwcompcnfgnotes : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exp.Message.ToString());
-				throw new Exception(exp.Message.ToString(), exp);
+				this.FillMessageObject("civwcompcnfgnotes : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exp.Message);
+				throw new Exception(exp.Message, exp);
 			}
 		}
 
