@@ -1822,11 +1822,11 @@ namespace CompanyConfig
                 // entry, the null dereference is caught below and the message is dropped without
                 // notice.
                 ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                IMessage IMessageManager = ISManager.GetMessageObject();
+                IMessage IMsg = ISManager.GetMessageObject();
                 // Arguments are passed as error number, message text, method label, an empty
                 // fourth value and the string "5". Callers rely on this order: the ILBO code goes
                 // in the number slot and the formatted call description goes in the method slot.
-                IMessageManager.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {
